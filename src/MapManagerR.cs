@@ -129,11 +129,10 @@ public class MapManagerR  {
 
 	public void ClearAllMaps()
 	{
-		GameObject[] collected=GameObject.FindGameObjectsWithTag("MAP");
-		foreach (GameObject aa in collected) {
+		foreach (GameObject mapObject in GameObject.FindGameObjectsWithTag("MAP")) {
 			// Destroy takes effect at the end of the frame, so these objects can still be found
 			// until then.
-			GameObject.Destroy (aa.gameObject);
+			GameObject.Destroy (mapObject);
 		}
 	}
 

@@ -14,10 +14,6 @@ namespace UnityEngine {
 			scene.Add(this);
 		}
 
-		public GameObject gameObject {
-			get { return this; }
-		}
-
 		public static GameObject[] FindGameObjectsWithTag(string tag) {
 			return scene.FindAll(o => o.tag == tag).ToArray();
 		}
