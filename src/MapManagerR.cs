@@ -8,7 +8,7 @@ public class MapManagerR  {
 
 	public ArrayList maps = new ArrayList();
 	
-	private int curMapIndex1 = 3;
+	private int curMapIndexValue = 3;
 	public bool[] posPlayerAtUpMap1 ={true,false,true,false,true,false,true,true,true,false,true,false,false,true,false,true,false,true,false,false};
 	public bool[] posPlayerAtUpMap2 ={true,false,true,false,true,false,true,false,true,false,true,false,true,false,false,false,false,false,false,false};
 	
@@ -30,8 +30,8 @@ public class MapManagerR  {
 
 
 	public int curMapIndex {
-		get{return curMapIndex1;}
-		set {curMapIndex1 = value;}
+		get{return curMapIndexValue;}
+		set {curMapIndexValue = value;}
 	}
 	public void SetCurMapIndex(int cmi) {
 		curMapIndex = cmi;
@@ -148,11 +148,11 @@ public class MapManagerR  {
 		}
 	}
 
-	public void setMapsRref(GameObject[] mapsO){
+	public void setMapsRref(GameObject[] mapObjects){
 		// Scene objects are matched to maps by position in the order InitMaps adds them; more
 		// objects than maps throws.
-		for (int i=0; i<mapsO.Length; i++) {
-			((MapR)maps[i]).setPref(mapsO[i]);
+		for (int i=0; i<mapObjects.Length; i++) {
+			((MapR)maps[i]).setPref(mapObjects[i]);
 		}
 	}
 
